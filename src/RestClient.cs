@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Net;
@@ -14,7 +15,11 @@ namespace UploadData
     /// </summary>
     public class RestClient
     {
-        private const string HostUrl = "https://apps.upload-service.example/BrasaRa/UploadData.asmx/";
+        /// <summary>
+        /// The service address: the appSettings key HostUrl where App.config has it, else the
+        /// hosted service.
+        /// </summary>
+        private static readonly string HostUrl = ConfigurationManager.AppSettings["HostUrl"] ?? "https://apps.upload-service.example/BrasaRa/UploadData.asmx/";
 
         private readonly ConfigItem config;
 
