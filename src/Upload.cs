@@ -19,6 +19,11 @@ namespace UploadData
         private readonly Label progress;
 
         /// <summary>
+        /// The Result texts shown so far; they stay above the line of the current step.
+        /// </summary>
+        private string results = "";
+
+        /// <summary>
         /// Progress may be null, as in the unattended run; then no progress is shown.
         /// </summary>
         public Upload(ConfigItem config, Label progress)
@@ -119,18 +124,21 @@ namespace UploadData
         {
             if (!string.IsNullOrEmpty(response))
             {
-                Report(new JavaScriptSerializer().Deserialize<Response>(response).Result.ToString());
+                string result = new JavaScriptSerializer().Deserialize<Response>(response).Result.ToString();
+                Report(result);
+                results += result + Environment.NewLine;
             }
         }
 
         /// <summary>
-        /// Adds a line to the progress label, when there is one, and redraws it at once.
+        /// Shows a step's line under the Result texts so far in the progress label, when there is
+        /// one, and redraws it at once.
         /// </summary>
         private void Report(string line)
         {
             if (progress != null)
             {
-                progress.Text = string.IsNullOrEmpty(progress.Text) ? line : progress.Text + Environment.NewLine + line;
+                progress.Text = results + line;
                 progress.Refresh();
             }
         }
