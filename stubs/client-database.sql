@@ -1,6 +1,7 @@
 -- Stand-in for the client site's database: a small sample of school-transport routes, their
 -- equipment and schools, and AIL rows, read by the SQL files of the service stand-in (sql/).
 -- Loading it again starts the sample afresh.
+SET client_min_messages = warning;
 DROP TABLE IF EXISTS route_equipment, route_school, ail, route;
 
 CREATE TABLE route (

@@ -1,0 +1,73 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace UploadData.Tests
+{
+    /// <summary>
+    /// Jobs 4, 5 and 6: Upload Now, Synchronize AIL alone and the unattended run leave the sample
+    /// data at the service stand-in.
+    /// </summary>
+    public class UploadTests
+    {
+        [Fact]
+        public void UploadNowSendsTheRoutesThenTheAil()
+        {
+            Site.Clear("UploadNow");
+            Label progress = new Label();
+
+            new Upload(Site.Config("UploadNow"), progress).Begin();
+
+            ArrayList routes = Site.Stored("UploadNow", "UploadRoutes");
+            Assert.Equal(3, routes.Count);
+            Dictionary<string, object> route = (Dictionary<string, object>)routes[1];
+            Assert.Equal("R-102", route["RouteNumber"]);
+            Assert.Equal("Y", route["IsAideRequired"]);
+            Assert.Equal(375.5m, route["TotalPricePerDay"]);
+            Assert.Equal("09/08/2026", route["StartDate"]);
+            Assert.Equal(3, ((ArrayList)route["Equipment"]).Count);
+            Assert.Equal("Hillside School", ((Dictionary<string, object>)((ArrayList)route["Schools"])[0])["SchoolName"]);
+            Assert.Null(((Dictionary<string, object>)routes[2])["PlateNumber"]);
+            Assert.Equal(4, Site.Stored("UploadNow", "SynchronizeAil").Count);
+            Assert.Equal("Stored 3 routes, 5 equipment lines and 4 schools." + Environment.NewLine + "Stored 4 AIL rows.", progress.Text);
+        }
+
+        [Fact]
+        public void SynchronizeAilSendsOnlyTheAil()
+        {
+            Site.Clear("AilOnly");
+
+            new Upload(Site.Config("AilOnly"), null).SynchronizeAil();
+
+            ArrayList rows = Site.Stored("AilOnly", "SynchronizeAil");
+            Assert.Equal(4, rows.Count);
+            Assert.Equal("Ana Gómez", ((Dictionary<string, object>)rows[0])["StudentName"]);
+            Assert.Null(((Dictionary<string, object>)rows[3])["StopAddress"]);
+            Assert.Null(Site.Stored("AilOnly", "UploadRoutes"));
+        }
+
+        [Fact]
+        public void RunArgumentUploadsWithTheSavedSettings()
+        {
+            Site.Clear("Unattended");
+            App app = new App();
+            ConfigItem config = Site.Config("Unattended");
+            app.Config.CustomerCode = config.CustomerCode;
+            app.Config.Server = config.Server;
+            app.Config.Database = config.Database;
+            app.Config.Username = config.Username;
+            app.Config.Password = config.Password;
+            app.Config.DestinationDatabase = config.DestinationDatabase;
+            app.Save();
+
+            MethodInfo main = typeof(App).Assembly.GetType("UploadData.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            main.Invoke(null, new object[] { new[] { "-RUN" } });
+
+            Assert.Equal(3, Site.Stored("Unattended", "UploadRoutes").Count);
+            Assert.Equal(4, Site.Stored("Unattended", "SynchronizeAil").Count);
+        }
+    }
+}
