@@ -23,6 +23,22 @@ namespace UploadData.Tests
         }
 
         /// <summary>
+        /// Saves the settings of Config(destination) through the program's own App.
+        /// </summary>
+        public static void Save(string destination)
+        {
+            App app = new App();
+            ConfigItem config = Config(destination);
+            app.Config.CustomerCode = config.CustomerCode;
+            app.Config.Server = config.Server;
+            app.Config.Database = config.Database;
+            app.Config.Username = config.Username;
+            app.Config.Password = config.Password;
+            app.Config.DestinationDatabase = config.DestinationDatabase;
+            app.Save();
+        }
+
+        /// <summary>
         /// Clears what the stand-in stored for destination.
         /// </summary>
         public static void Clear(string destination)

@@ -53,15 +53,7 @@ namespace UploadData.Tests
         public void RunArgumentUploadsWithTheSavedSettings()
         {
             Site.Clear("Unattended");
-            App app = new App();
-            ConfigItem config = Site.Config("Unattended");
-            app.Config.CustomerCode = config.CustomerCode;
-            app.Config.Server = config.Server;
-            app.Config.Database = config.Database;
-            app.Config.Username = config.Username;
-            app.Config.Password = config.Password;
-            app.Config.DestinationDatabase = config.DestinationDatabase;
-            app.Save();
+            Site.Save("Unattended");
 
             MethodInfo main = typeof(App).Assembly.GetType("UploadData.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             main.Invoke(null, new object[] { new[] { "-RUN" } });

@@ -17,24 +17,17 @@ namespace UploadData.Tests
         [Fact]
         public void WindowShowsTheSavedSettingsAndTheVersion()
         {
-            App app = new App();
-            app.Config.CustomerCode = "DEMO-1002";
-            app.Config.Server = "localhost";
-            app.Config.Database = "uploaddata";
-            app.Config.Username = "clerk";
-            app.Config.Password = "secret";
-            app.Config.DestinationDatabase = "District9";
-            app.Save();
+            Site.Save("District9");
 
             using (FormMain form = new FormMain())
             {
                 form.Show();
 
-                Assert.Equal("DEMO-1002", Text(form, "textBoxCustomerCode"));
+                Assert.Equal("DEMO-1001", Text(form, "textBoxCustomerCode"));
                 Assert.Equal("localhost", Text(form, "textBoxServer"));
                 Assert.Equal("uploaddata", Text(form, "textBoxDatabase"));
-                Assert.Equal("clerk", Text(form, "textBoxUser"));
-                Assert.Equal("secret", Text(form, "textBoxPassword"));
+                Assert.Equal("uploaddata", Text(form, "textBoxUser"));
+                Assert.Equal("uploaddata", Text(form, "textBoxPassword"));
                 Assert.Equal("District9", Text(form, "textBoxDestinationDatabase"));
                 Assert.Equal("Version: 1.0.0", Text(form, "labelVersion"));
                 Assert.NotNull(form.Icon);
