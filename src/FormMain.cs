@@ -88,16 +88,23 @@ namespace UploadData
         private void LinkLabelValidateCustomerCode_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             RestClient client = new RestClient(app.Config);
-            // The null items are serialized into the request body.
-            string response = client.MakeApiRequest("ValidateCustomer", null);
-            ValidateResponse validateResponse = new ValidateResponse(response);
-            if (validateResponse.Result.IsValid)
+            try
             {
-                MessageBox.Show("Customer code is valid.", "Validate Customer Code", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // The null items are serialized into the request body.
+                string response = client.MakeApiRequest("ValidateCustomer", null);
+                ValidateResponse validateResponse = new ValidateResponse(response);
+                if (validateResponse.Result.IsValid)
+                {
+                    MessageBox.Show("Customer code is valid.", "Validate Customer Code", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show("Invalid customer code." + Environment.NewLine + validateResponse.Result.Error, "Validate Customer Code", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
-            else
+            catch (ApplicationException ex)
             {
-                MessageBox.Show("Invalid customer code." + Environment.NewLine + validateResponse.Result.Error, "Validate Customer Code", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(ex.Message, "Validate Customer Code", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             Database database = new Database(app.Config);
@@ -118,7 +125,14 @@ namespace UploadData
         private void LinkLabelUploadNow_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Upload upload = new Upload(app.Config, LabelProgress);
-            upload.Begin();
+            try
+            {
+                upload.Begin();
+            }
+            catch (ApplicationException ex)
+            {
+                MessageBox.Show(ex.Message, "Upload Now", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -127,7 +141,14 @@ namespace UploadData
         private void LinkLabelSynchronizeAil_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Upload upload = new Upload(app.Config, LabelProgress);
-            upload.SynchronizeAil();
+            try
+            {
+                upload.SynchronizeAil();
+            }
+            catch (ApplicationException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize AIL", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Web.Script.Serialization;
-using System.Windows.Forms;
 
 namespace UploadData
 {
@@ -227,10 +226,10 @@ namespace UploadData
                     errorMessage += Environment.NewLine + ex.StackTrace;
                 }
 
-                MessageBox.Show(errorMessage);
+                throw new ApplicationException(errorMessage, ex);
             }
 
-            // This is an empty string when the request failed or the response had no stream.
+            // This is an empty string when the response had no stream.
             return responseValue;
         }
     }

@@ -118,7 +118,7 @@ namespace UploadData
         }
 
         /// <summary>
-        /// Shows the Result text of a service reply. A failed request, already shown, gives none.
+        /// Shows the Result text of a service reply. A reply without a body gives none.
         /// </summary>
         private void ReportResult(string response)
         {

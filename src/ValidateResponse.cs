@@ -4,8 +4,8 @@ using System.Web.Script.Serialization;
 namespace UploadData
 {
     /// <summary>
-    /// The service's answer to ValidateCustomer. An empty response, as RestClient returns after a
-    /// failed request, gives a Result that is not valid.
+    /// The service's answer to ValidateCustomer. An empty response, as RestClient returns for a
+    /// reply without a body, gives a Result that is not valid.
     /// </summary>
     public class ValidateResponse
     {

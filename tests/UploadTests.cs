@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,6 +61,20 @@ namespace UploadData.Tests
 
             Assert.Equal(3, Site.Stored("Unattended", "UploadRoutes").Count);
             Assert.Equal(4, Site.Stored("Unattended", "SynchronizeAil").Count);
+        }
+
+        [Fact]
+        public async Task RefusedRequestStopsTheUploadWithItsError()
+        {
+            ConfigItem config = Site.Config("Refused");
+            config.CustomerCode = "DEMO-9999";
+
+            Task<Exception> upload = Task.Run(() => Record.Exception(() => new Upload(config, null).Begin()));
+
+            Assert.Same(upload, await Task.WhenAny(upload, Task.Delay(30000)));
+            Exception error = await upload;
+            Assert.IsType<ApplicationException>(error);
+            Assert.Contains("(403)", error.Message);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace UploadData.Tests
         }
 
         [Fact]
-        public void FailedRequestIsNotValid()
+        public void EmptyResponseIsNotValid()
         {
             Assert.False(new ValidateResponse("").Result.IsValid);
         }
