@@ -9,8 +9,8 @@ using Xunit;
 namespace UploadData.Tests
 {
     /// <summary>
-    /// Jobs 4, 5 and 6: Upload Now, Synchronize AIL alone and the unattended run leave the sample
-    /// data at the service stand-in.
+    /// Upload Now, Synchronize AIL alone and the unattended run leave the sample data at the
+    /// service stand-in.
     /// </summary>
     public class UploadTests
     {

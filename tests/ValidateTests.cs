@@ -3,7 +3,7 @@ using Xunit;
 namespace UploadData.Tests
 {
     /// <summary>
-    /// Job 3: the customer code is checked at the service, then the database connection.
+    /// The customer code is checked at the service, then the database connection.
     /// </summary>
     public class ValidateTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace UploadData.Tests
 {
     /// <summary>
-    /// Jobs 1 and 2: the window shows the saved settings, and a change in a box is saved.
+    /// The window shows the saved settings, and a change in a box is saved.
     /// </summary>
     public class WindowTests
     {
