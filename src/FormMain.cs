@@ -38,7 +38,7 @@ namespace UploadData
             textBoxDestinationDatabase.Text = app.Config.DestinationDatabase;
 
             Version version = Assembly.GetExecutingAssembly().GetName().Version;
-            labelVersion.Text = string.Format(CultureInfo.CurrentCulture, labelVersion.Text, version.Major, version.Minor, version.Build, CultureInfo.CurrentCulture);
+            labelVersion.Text = string.Format(CultureInfo.CurrentCulture, labelVersion.Text, version.Major, version.Minor, version.Build);
         }
 
         /// <summary>
